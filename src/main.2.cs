@@ -6,6 +6,30 @@ namespace Dimenzov
 {
 	public partial class main : System.Windows.Forms.Form
 	{
+		double Qn3, PH3, m3, m32, n3, n32, I3, b3, b32, b33, h31;
+		int i3;
+
+		double[] h3 = new double[10000];
+		double[] S3 = new double[10000];
+		double[] S3a = new double[10000];
+		double[] S3b = new double[10000];
+		double[] O3 = new double[10000];
+		double[] O3a = new double[10000];
+		double[] O3b = new double[10000];
+		double[] R3 = new double[10000];
+		double[] R3a = new double[10000];
+		double[] R3b = new double[10000];
+		double[] c3 = new double[10000];
+		double[] c3a = new double[10000];
+		double[] c3b = new double[10000];
+		double[] v3 = new double[10000];
+		double[] v3a = new double[10000];
+		double[] v3b = new double[10000];
+		double[] Qk3 = new double[10000];
+		double[] Qk3a = new double[10000];
+		double[] Qk3b = new double[10000];
+		double[] BK3 = new double[10000];
+
 		private void opravaVstupu3()
 		{
 			podm1T1 = 0;
@@ -208,12 +232,12 @@ namespace Dimenzov
 
 		private void vypO3()
 		{
-			O3[i3] = b3 + Math.Pow(2*h3[i3]*(1+m3*m3),0.5);
+			O3[i3] = b3 + 2*h3[i3]*Math.Pow(1+m3*m3,0.5);
 		}
 		private void vypO3b()
 		{
-			O3[i3] = b3 + Math.Pow(2*h31*(1+m3*m3),0.5) + (b32+b33+2*(h3[i3]-h31)*Math.Pow(1+m32*m32,0.5));
-			O3a[i3] = b3 + Math.Pow(2*h31*(1+m3*m3),0.5) + 2*(h3[i3]-h31);
+			O3[i3] = b3 + 2*h31*Math.Pow(1+m3*m3,0.5) + (b32+b33+2*(h3[i3]-h31)*Math.Pow(1+m32*m32,0.5));
+			O3a[i3] = b3 + 2*h31*Math.Pow(1+m3*m3,0.5) + 2*(h3[i3]-h31);
 			if(h3[i3]-h31 == 0)
 			{O3b[i3] = 0;}
 			else
@@ -328,6 +352,18 @@ namespace Dimenzov
 		{
 			Vyp4();
 		}
+
+		double Qn4, BP4, PH4, pd4, n4, pt4, I4;
+		int i4;
+
+		double[] h4 = new double[10000];
+		double[] S4 = new double[10000];
+		double[] O4 = new double[10000];
+		double[] R4 = new double[10000];
+		double[] c4 = new double[10000];
+		double[] v4 = new double[10000];
+		double[] Qk4 = new double[10000];
+		double[] BK4 = new double[10000];
 
 		private void Vyp4()
 		{

@@ -326,7 +326,7 @@ namespace Dimenzov
 		private System.Windows.Forms.TabPage tp1;
 		private System.Windows.Forms.TabPage tp2;
 		private ZedGraphControl zg1;
-		private System.Windows.Forms.DataGridView dgv;
+		protected System.Windows.Forms.DataGridView dgv;
 		private System.Windows.Forms.Button btExport2csv;
 		private IContainer components;
 		private System.Windows.Forms.DataGridViewTextBoxColumn h;
