@@ -40,7 +40,7 @@ namespace Dimenzov
 			this.Text = "Nápověda";
 			this.ResumeLayout(false);
 		}
-		private IContainer components;
+		private IContainer components = null;
 		protected System.Windows.Forms.Label label1;
 		#endregion
 	}
