@@ -132,7 +132,7 @@ namespace Dimenzov.Tests
 		public void InvalidInputTurnsRedAndKeepsResults()
 		{
 			using (main form = Ui.Page(1)) {
-				Ui.Enter(form, "btVyp1", "tbQn1=3", "tbMH1=5", "tbPH1=0.25", "tbm1=1.5", "tbn1=0.025", "tbI1=0.001", "tbb1=2");
+				Ui.Enter(form, "btVyp1", Ui.Page1);
 				string[] results = { "tbQk1", "tbh1", "tbTau1", "tbDO1", "tbBK1", "tbv1" };
 				var before = results.Select(r => Ui.Find<TextBox>(form, r).Text).ToList();
 

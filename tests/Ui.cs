@@ -16,6 +16,11 @@ namespace Dimenzov.Tests
 	static class Ui
 	{
 		/// <summary>
+		/// Page 1 with the comments' example: h = 1 after four steps of 0.25.
+		/// </summary>
+		public static readonly string[] Page1 = { "tbQn1=3", "tbMH1=5", "tbPH1=0.25", "tbm1=1.5", "tbn1=0.025", "tbI1=0.001", "tbb1=2" };
+
+		/// <summary>
 		/// Runs act and returns "caption|text" of each message box it showed, closing each.
 		/// </summary>
 		public static List<string> Boxes(Action act)

@@ -10,8 +10,6 @@ namespace Dimenzov.Tests
 {
 	public class WindowTests
 	{
-		static readonly string[] Page1 = { "tbQn1=3", "tbMH1=5", "tbPH1=0.25", "tbm1=1.5", "tbn1=0.025", "tbI1=0.001", "tbb1=2" };
-
 		static string[] Columns(Form output)
 		{
 			return Ui.Find<DataGridView>(output, "dgv").Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToArray();
@@ -26,7 +24,7 @@ namespace Dimenzov.Tests
 					Assert.Equal(0, Ui.Find<DataGridView>(empty, "dgv").RowCount);
 				}
 
-				Ui.Enter(form, "btVyp1", Page1);
+				Ui.Enter(form, "btVyp1", Ui.Page1);
 				Ui.Find<Button>(form, "btVys1").PerformClick();
 				using (var output = Ui.Opened<output1>()) {
 					var dgv = Ui.Find<DataGridView>(output, "dgv");
@@ -77,7 +75,7 @@ namespace Dimenzov.Tests
 		public void CsvExportWritesHeaderAndEveryRowWithChosenSeparator()
 		{
 			using (main form = Ui.Page(1)) {
-				Ui.Enter(form, "btVyp1", Page1);
+				Ui.Enter(form, "btVyp1", Ui.Page1);
 				Ui.Find<Button>(form, "btVys1").PerformClick();
 				using (var output = Ui.Opened<output1>()) {
 					Ui.Find<ComboBox>(output, "cb").SelectedItem = ";";
