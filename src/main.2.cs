@@ -180,10 +180,12 @@ namespace Dimenzov
 				h3[i3] = 0;
 				double hodnota = 0;
 				// Depth rises by PH3 from zero until Qk3 first exceeds Qn3, so PH3 must be
-				// positive. The loop's final i3++ leaves i3 one past the last computed step, hence
-				// the i3-1 reads in vysledky3.
+				// positive, else the arrays fill and the input is refused. The loop's final i3++
+				// leaves i3 one past the last computed step, hence the i3-1 reads in vysledky3.
 				for(i3 = 0; hodnota <= Qn3; i3++)
 				{
+					if(i3+1 == h3.Length)
+					{plnePole(); return;}
 					// Up to h31 only the lower trapezoid carries water. Above it the section is
 					// split into a lower and an upper part, each with its own roughness.
 					if(h3[i3] <= h31)
@@ -225,8 +227,8 @@ namespace Dimenzov
 		}
 		private void vypS3b()
 		{
-			S3[i3] = b3*h31 + m3 *h31*h31 + b3*(h3[i3]-h31) + (h3[i3]- h31)*(b32+b33+m32*(h3[i3]-h31));
-			S3a[i3] = b3*h31 + m3 *h31*h31 + b3*(h3[i3]-h31);
+			S3[i3] = b3*h31 + m3 *h31*h31 + (b3+2*m3*h31)*(h3[i3]-h31) + (h3[i3]- h31)*(b32+b33+m32*(h3[i3]-h31));
+			S3a[i3] = b3*h31 + m3 *h31*h31 + (b3+2*m3*h31)*(h3[i3]-h31);
 			S3b[i3] = (h3[i3]- h31)*(b32+b33+m32*(h3[i3]-h31));
 		}
 
@@ -246,7 +248,7 @@ namespace Dimenzov
 
 		private void vypR3()
 		{
-			R3[i3] = S3[i3]/O3[i3];
+			R3[i3] = O3[i3] == 0 ? 0 : S3[i3]/O3[i3];
 		}
 		private void vypR3b()
 		{
@@ -258,9 +260,8 @@ namespace Dimenzov
 			else
 			{R3b[i3] = S3b[i3]/O3b[i3];}
 
-			// The composite radius is the sum of both parts' radii. Flow is summed per part in
-			// vypQk3b.
-			R3[i3] = R3a[i3] + R3b[i3];
+			// The whole section's radius, for the table. Flow is summed per part in vypQk3b.
+			R3[i3] = S3[i3]/O3[i3];
 		}
 		
 		private void vypc3()
@@ -473,6 +474,8 @@ namespace Dimenzov
 				double hodnota = 0;
 				for(i4 = 0; hodnota <= Qn4; i4++)
 				{
+					if(i4+1 == h4.Length)
+					{plnePole(); return;}
 					vypS4();
 					vypO4();
 					vypR4();

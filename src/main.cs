@@ -54,15 +54,16 @@ namespace Dimenzov
         }
 
         /// <summary>
-        /// If "1.1" parses in the current culture, typed commas are turned into dots; if it throws,
-        /// dots are turned into commas. Either way both separators are accepted before
-        /// double.Parse.
+        /// If "1.1" parses as a decimal number in the current culture, typed commas are turned into
+        /// dots; if it throws, dots are turned into commas. Group separators are not allowed in the
+        /// probe, so a culture that groups with a dot (1.1 read as 11) counts as a comma culture.
+        /// Either way both separators are accepted before double.Parse.
         /// </summary>
         private void testDesOddelovac()
         {
             try
             {
-                someNumber = double.Parse(myNumber);
+                someNumber = double.Parse(myNumber, System.Globalization.NumberStyles.Float);
                 separator1 = ",";
                 separator2 = ".";
             }
@@ -71,6 +72,18 @@ namespace Dimenzov
                 separator1 = ".";
                 separator2 = ",";
             }
+        }
+
+        /// <summary>
+        /// Called by each page's depth search when its 10000-step arrays are full before the
+        /// capacity exceeds the design flow (a zero step or slope, or too small a step): the input
+        /// is refused and the form enabled again.
+        /// </summary>
+        private void plnePole()
+        {
+            podm1T1 = 1;
+            this.Enabled = true;
+            MessageBox.Show("Chybné zadání.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void btVyp1_Click(object sender, EventArgs e)
@@ -128,7 +141,6 @@ namespace Dimenzov
 
                 // Uses <=, so a step whose capacity equals Qn1 exactly is not accepted. At h = 0
                 // the area is zero, so the first row always gives Qk = 0 and the loop continues.
-                // With b1 = 0 that row divides 0 by 0, and the NaN ends the loop at once.
                 for (double KON = 0; KON <= Qn1; )
                 {
                     vypS1();
@@ -149,6 +161,10 @@ namespace Dimenzov
                     vypBK1();
                     
                     i1++;
+                    if (i1 == h1.Length)
+                    {
+                        plnePole(); return;
+                    }
                     // Holds the next depth without its values. That is why results read index i1 -
                     // 1.
                     h1[i1] = h1[i1 - 1] + PH1;
@@ -257,7 +273,8 @@ namespace Dimenzov
 
         private void vypR1()
         {
-            R1[i1] = S1[i1] / O1[i1];
+            // With b1 = 0 the perimeter at h = 0 is zero too: the radius is then 0, not 0/0.
+            R1[i1] = O1[i1] == 0 ? 0 : S1[i1] / O1[i1];
         }
 
         /// <summary>
@@ -444,6 +461,10 @@ namespace Dimenzov
                     vypt2();
                     vypBK2();
                     i2++;
+                    if (i2 == h2.Length)
+                    {
+                        plnePole(); return;
+                    }
                     h2[i2] = h2[i2 - 1] + PH2;
                 }
             }
@@ -572,7 +593,7 @@ namespace Dimenzov
 
         private void vypR2()
         {
-            R2[i2] = S2[i2] / O2[i2];
+            R2[i2] = O2[i2] == 0 ? 0 : S2[i2] / O2[i2];
         }
 
         private void vypc2()

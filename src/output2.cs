@@ -75,9 +75,8 @@ namespace Dimenzov
 			for (int i = 0; i < this.dgv.ColumnCount; i++) {
 				// Each header and cell is followed by the chosen separator, including the last
 				// one, so every line ends with a separator. Cell values use the current culture's
-				// number format, so a "," decimal mark sits alongside whatever separator is
-				// chosen.
-				sbuilder = sbuilder + this.dgv.Columns[i].HeaderText + cb.Text;
+				// number format; one that holds the separator, such as 3,5 with ",", is quoted.
+				sbuilder = sbuilder + pole(this.dgv.Columns[i].HeaderText) + cb.Text;
 			}
 			writer.WriteLine(sbuilder);
 			for (int i = 0; i < this.dgv.RowCount; i++) {
@@ -85,12 +84,18 @@ namespace Dimenzov
 				for (int j = 0; j < this.dgv.ColumnCount; j++) {
 					// Cells are read by column position, so the column order matches the header
 					// line.
-					sbuilder = sbuilder + this.dgv.Rows[i].Cells[j].Value + cb.Text;
+					sbuilder = sbuilder + pole(this.dgv.Rows[i].Cells[j].Value) + cb.Text;
 				}
 				writer.WriteLine(sbuilder);
 			}
 			writer.Close();
 			Process.Start(Application.StartupPath + "\\output.csv");
+		}
+
+		private string pole(object hodnota)
+		{
+			string text = "" + hodnota;
+			return text.Contains(cb.Text) ? "\"" + text + "\"" : text;
 		}
 
 		private void btOK_Click(object sender, EventArgs e)

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +36,13 @@ namespace Dimenzov.Tests
 			return h;
 		}
 
+		// A zero step never reaches the design flow: the full arrays refuse the input.
+		static void RefusesZeroStep(Form form, int page)
+		{
+			Assert.Equal(new[] { "Chyba|Chybné zadání." }, Ui.Enter(form, "btVyp" + page, "tbPH" + page + "=0"));
+			Assert.True(form.Enabled);
+		}
+
 		static void Expect(Form form, double[] values, params string[] boxes)
 		{
 			for (int i = 0; i < boxes.Length; i++) {
@@ -61,6 +70,25 @@ namespace Dimenzov.Tests
 				Assert.Equal(1, h);
 				Expect(form, Trapezoid(2, 1.5, 1.5, 0.025, 0.001, 5, h), "tbQk1", "tbh1", "tbTau1", "tbDO1", "tbBK1", "tbv1");
 				Assert.Equal("3.13", Ui.Find<TextBox>(form, "tbQk1").Text);
+
+				// A triangle: the first row's radius is 0, not 0/0, so the search goes on.
+				Assert.Empty(Ui.Enter(form, "btVyp1", "tbb1=0"));
+				h = Depth(x => Trapezoid(0, 1.5, 1.5, 0.025, 0.001, 5, x)[0], 3, 0.25, 0.25);
+				Expect(form, Trapezoid(0, 1.5, 1.5, 0.025, 0.001, 5, h), "tbQk1", "tbh1", "tbTau1", "tbDO1", "tbBK1", "tbv1");
+				RefusesZeroStep(form, 1);
+			}
+
+			// Where the dot groups digits and the comma marks decimals, typed dots become commas.
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try {
+				using (main form = Ui.Page(1)) {
+					Ui.Enter(form, "btVyp1", Ui.Page1);
+					Assert.Equal("1", Ui.Find<TextBox>(form, "tbh1").Text);
+					Assert.Equal("3,13", Ui.Find<TextBox>(form, "tbQk1").Text);
+				}
+			} finally {
+				Thread.CurrentThread.CurrentCulture = culture;
 			}
 		}
 
@@ -74,12 +102,17 @@ namespace Dimenzov.Tests
 				Assert.True(expected[5] > 1.5);
 				Assert.Equal(new[] { "Upozornění|Překročena limitní rychlost 1,5 m/s." }, boxes);
 				Expect(form, expected, "tbQk2", "tbh2", "tbTau2", "tbDO2", "tbBK2", "tbv2");
+
+				Ui.Enter(form, "btVyp2", "tbb2=0");
+				at = x => Trapezoid(0, 1, 2, 0.025, 0.01, 5, x);
+				Expect(form, at(Depth(x => at(x)[0], 5, 0.1, 0.1)), "tbQk2", "tbh2", "tbTau2", "tbDO2", "tbBK2", "tbv2");
+				RefusesZeroStep(form, 2);
 			}
 		}
 
 		// Low-flow channel b = 1, 1:1, depth 0.5, n = 0.025; berms 2 and 2 at its rim, 1:2 above
 		// them, n = 0.035; I = 0.001. Qk and B at depth h. Above the rim the low-flow part (with
-		// the column of its bottom width above it, whose walls count) and the berms flow apart.
+		// the column of its top width above it, whose walls count) and the berms flow apart.
 		static double[] Kyneta(double h)
 		{
 			double d = h - 0.5, rim = 0.5 * Math.Sqrt(2);
@@ -87,7 +120,7 @@ namespace Dimenzov.Tests
 				double S = h + h * h, O = 1 + 2 * h * Math.Sqrt(2);
 				return new[] { S * V(S / O, 0.025, 0.001), 1 + 2 * h };
 			}
-			double Sa = 0.75 + d, Oa = 1 + 2 * rim + 2 * d, Sb = d * (4 + 2 * d), Ob = 4 + 2 * d * Math.Sqrt(5);
+			double Sa = 0.75 + 2 * d, Oa = 1 + 2 * rim + 2 * d, Sb = d * (4 + 2 * d), Ob = 4 + 2 * d * Math.Sqrt(5);
 			return new[] { Sa * V(Sa / Oa, 0.025, 0.001) + Sb * V(Sb / Ob, 0.035, 0.001), 2 + 4 + 4 * d };
 		}
 
@@ -108,6 +141,7 @@ namespace Dimenzov.Tests
 				h = Depth(x => Kyneta(x)[0], 1.5, 0.125);
 				Assert.True(h > 0.5);
 				Expect(form, new[] { Kyneta(h)[0], h - 0.5, Kyneta(h)[1] }, "tbQk3", "tbh3", "tbBK3");
+				RefusesZeroStep(form, 3);
 			}
 		}
 
@@ -125,6 +159,7 @@ namespace Dimenzov.Tests
 				var boxes = Ui.Enter(form, "btVyp4", "tbQn4=2", "tbPH4=0,1", "tbb4=4", "tbh41=1", "tbn4=0.03", "tbI4=0,002", "tbBP4=0.3");
 				Assert.Empty(boxes);
 				Expect(form, Parabola(Depth(x => Parabola(x)[0], 2, 0.1, 0.000001)), "tbQk4", "tbh4", "tbBK4", "tbv4", "tbhC4", "tbBKC4");
+				RefusesZeroStep(form, 4);
 			}
 		}
 

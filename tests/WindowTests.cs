@@ -87,6 +87,13 @@ namespace Dimenzov.Tests
 					Assert.Equal("h [m];S [m2];O [m];R [m];c;v [m.s-1];Qk [m3.s-1];tau [Pa];t [m];B [m];", lines[0]);
 					Assert.Equal(6, lines.Length);
 					Assert.Equal("1;3.5;5.61;0.62;35.77;0.89;3.13;6.12;0.97;5;", lines[5]);
+
+					// A value or header that holds the separator is quoted.
+					Ui.Find<ComboBox>(output, "cb").SelectedItem = ".";
+					Assert.Throws<Win32Exception>(() => Ui.Find<Button>(output, "btExport2csv").PerformClick());
+					lines = File.ReadAllLines(path);
+					Assert.Equal("h [m].S [m2].O [m].R [m].c.\"v [m.s-1]\".\"Qk [m3.s-1]\".tau [Pa].t [m].B [m].", lines[0]);
+					Assert.Equal("1.\"3.5\".\"5.61\".\"0.62\".\"35.77\".\"0.89\".\"3.13\".\"6.12\".\"0.97\".5.", lines[5]);
 				}
 			}
 		}
