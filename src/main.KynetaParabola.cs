@@ -32,7 +32,7 @@ namespace Dimenzov
 
 		private void opravaVstupu3()
 		{
-			podm1T1 = 0;
+			chybaVstupu = 0;
 			//separators must be equal in all system calculations
 			tbQn3.Text = tbQn3.Text.Replace(separator1,separator2);
 			tbPH3.Text = tbPH3.Text.Replace(separator1,separator2);
@@ -55,7 +55,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbQn3.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -66,7 +66,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbPH3.BackColor = System.Drawing.Color.Red;
 			}
 			
@@ -77,7 +77,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbm3.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -88,7 +88,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbm32.BackColor = System.Drawing.Color.Red;
 			}
 			
@@ -99,7 +99,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbn3.BackColor = System.Drawing.Color.Red;
 			}
 			
@@ -110,7 +110,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbn32.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -121,7 +121,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbb3.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -132,7 +132,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbb32.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -143,7 +143,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbb33.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -154,7 +154,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbI3.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -165,13 +165,13 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbh31.BackColor = System.Drawing.Color.Red;
 			}
 		}
 		private void reseni3()
 		{
-			if (podm1T1 ==  0)
+			if (chybaVstupu ==  0)
 			{
 				// The form stays disabled while stepping. Only a valid run re-enables it, in
 				// vysledky3.
@@ -324,7 +324,7 @@ namespace Dimenzov
 
 		private void vysledky3()
 		{
-			if (podm1T1 ==  0)
+			if (chybaVstupu ==  0)
 			{
 				tbQk3.Text = Math.Round(Qk3[i3-1],2).ToString();
                 // Depth is reported above h31. If the design flow fits in the lower part, 0 is
@@ -374,7 +374,7 @@ namespace Dimenzov
 		}
 		private void opravaVstupu4()
 		{
-			podm1T1 = 0;
+			chybaVstupu = 0;
 			//separators must be equal in all system calculations
 			tbQn4.Text = tbQn4.Text.Replace(separator1,separator2);
 			tbPH4.Text = tbPH4.Text.Replace(separator1,separator2);
@@ -391,7 +391,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbQn4.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -402,7 +402,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbBP4.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -413,7 +413,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbPH4.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -424,7 +424,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbh41.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -435,7 +435,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbn4.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -446,7 +446,7 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbb4.BackColor = System.Drawing.Color.Red;
 			}
 
@@ -457,14 +457,14 @@ namespace Dimenzov
 			}
 			catch
 			{
-				podm1T1 = 1;
+				chybaVstupu = 1;
 				tbI4.BackColor = System.Drawing.Color.Red;
 			}
 			
 		}
 		private void reseni4()
 		{
-			if (podm1T1 ==  0)
+			if (chybaVstupu ==  0)
 			{
 				this.Enabled = false;
 				i4 = 0;
@@ -535,7 +535,7 @@ namespace Dimenzov
 
 		private void vysledky4()
 		{
-			if (podm1T1 ==  0)
+			if (chybaVstupu ==  0)
 			{
 				tbQk4.Text = Math.Round(Qk4[i4-1],2).ToString();
 				tbh4.Text = Math.Round(h4[i4-1],2).ToString();

@@ -81,7 +81,7 @@ namespace Dimenzov
         /// </summary>
         private void plnePole()
         {
-            podm1T1 = 1;
+            chybaVstupu = 1;
             this.Enabled = true;
             MessageBox.Show("Chybné zadání.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
@@ -94,10 +94,10 @@ namespace Dimenzov
         #region stránka 1 - Lichoběžník
 
         /// <summary>
-        /// Input error flag, shared with page 2. Each opravaVstupu resets it, so it reflects the
+        /// Input error flag, shared by all four pages. Each opravaVstupu resets it, so it reflects the
         /// page parsed last.
         /// </summary>
-        int podm1T1;
+        int chybaVstupu;
         double Qn1, MH1, PH1, m1, n1, I1, b1;
         int i1;
 
@@ -131,7 +131,7 @@ namespace Dimenzov
         /// </summary>
         private void reseni1()
         {
-            if (podm1T1 == 0)
+            if (chybaVstupu == 0)
             {
                 // Re-enabled in vysledky1 under the same flag test, so the form is never left
                 // disabled after a successful parse.
@@ -182,7 +182,7 @@ namespace Dimenzov
         /// </summary>
         private void opravaVstupu1()
         {
-            podm1T1 = 0;
+            chybaVstupu = 0;
             tbQn1.Text = tbQn1.Text.Replace(separator1, separator2);
             tbMH1.Text = tbMH1.Text.Replace(separator1, separator2);
             tbPH1.Text = tbPH1.Text.Replace(separator1, separator2);
@@ -197,7 +197,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbQn1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbQn1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -206,7 +206,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbMH1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbMH1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -215,7 +215,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbPH1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbPH1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -224,7 +224,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbm1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbm1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -233,7 +233,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbn1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbn1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -242,7 +242,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbb1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbb1.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -251,7 +251,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbI1.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbI1.BackColor = System.Drawing.Color.Red;
             }
         }
 
@@ -358,7 +358,7 @@ namespace Dimenzov
         /// </summary>
         private void vysledky1()
         {
-            if (podm1T1 == 0)
+            if (chybaVstupu == 0)
             {
                 tbQk1.Text = Math.Round(Qk1[i1 - 1], 2).ToString();
                 tbh1.Text = Math.Round(h1[i1 - 1], 2).ToString();
@@ -439,7 +439,7 @@ namespace Dimenzov
         /// </summary>
         private void reseni2()
         {
-            if (podm1T1 == 0)
+            if (chybaVstupu == 0)
             {
                 this.Enabled = false;
                 i2 = 0;
@@ -476,7 +476,7 @@ namespace Dimenzov
 
         private void vysledky2()
         {
-            if (podm1T1 == 0)
+            if (chybaVstupu == 0)
             {
                 tbQk2.Text = Math.Round(Qk2[i2 - 1], 2).ToString();
                 tbh2.Text = Math.Round(h2[i2 - 1], 2).ToString();
@@ -496,7 +496,7 @@ namespace Dimenzov
 
         private void opravaVstupu2()
         {
-            podm1T1 = 0;
+            chybaVstupu = 0;
             tbQn2.Text = tbQn2.Text.Replace(separator1, separator2);
             tbMH2.Text = tbMH2.Text.Replace(separator1, separator2);
             tbPH2.Text = tbPH2.Text.Replace(separator1, separator2);
@@ -512,7 +512,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbQn2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbQn2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -521,7 +521,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbMH2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbMH2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -530,7 +530,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbPH2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbPH2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -539,7 +539,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbm2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbm2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -548,7 +548,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbm22.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbm22.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -557,7 +557,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbn2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbn2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -566,7 +566,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbb2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbb2.BackColor = System.Drawing.Color.Red;
             }
 
             try
@@ -575,7 +575,7 @@ namespace Dimenzov
             }
             catch
             {
-                podm1T1 = 1; tbI2.BackColor = System.Drawing.Color.Red;
+                chybaVstupu = 1; tbI2.BackColor = System.Drawing.Color.Red;
             }
         }
 
