@@ -345,8 +345,8 @@ namespace Dimenzov
 
 		private void btVys3_Click(object sender, System.EventArgs e)
 		{
-			output3 VYS = new output3(i3, h3,S3,O3,R3,c3,v3,Qk3,Tau2,t2,BK3);
-			VYS.Show();
+			output3 vystup = new output3(i3, h3,S3,O3,R3,c3,v3,Qk3,Tau2,t2,BK3);
+			vystup.Show();
 		}
 
 		private void btVyp4_Click(object sender, System.EventArgs e)
@@ -553,8 +553,8 @@ namespace Dimenzov
 
 		private void btVys4_Click(object sender, System.EventArgs e)
 		{
-			output4 VYS4 = new output4(i4, h4,S4,O4,R4,v4,Qk4,BK4);
-			VYS4.Show();
+			output4 vystup = new output4(i4, h4,S4,O4,R4,v4,Qk4,BK4);
+			vystup.Show();
 		}
 		
 		/// <summary>

@@ -5,8 +5,7 @@ namespace Dimenzov
 {
     public partial class main : Form
     {
-        string myNumber = "1.1";
-        double someNumber;
+        string testCislo = "1.1";
         string separator1;
         string separator2;
 
@@ -63,11 +62,11 @@ namespace Dimenzov
         {
             try
             {
-                someNumber = double.Parse(myNumber, System.Globalization.NumberStyles.Float);
+                double.Parse(testCislo, System.Globalization.NumberStyles.Float);
                 separator1 = ",";
                 separator2 = ".";
             }
-            catch (Exception w)
+            catch
             {
                 separator1 = ".";
                 separator2 = ",";
@@ -380,14 +379,14 @@ namespace Dimenzov
 
         private void btHelp_Click(object sender, EventArgs e)
         {
-            help v1 = new help();
-            v1.Show();
+            help okno = new help();
+            okno.Show();
         }
 
         private void btInfo_Click(object sender, EventArgs e)
         {
-            info v1 = new info();
-            v1.Show();
+            info okno = new info();
+            okno.Show();
         }
 
         /// <summary>
@@ -472,7 +471,7 @@ namespace Dimenzov
             {
                 MessageBox.Show("Chybné zadání.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-    }
+        }
 
         private void vysledky2()
         {
