@@ -2,7 +2,6 @@ namespace Dimenzov
 {
 	using System;
 	using System.Drawing;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using ZedGraph;
 	using System.IO;
@@ -60,33 +59,30 @@ namespace Dimenzov
 			}
 		}
 
-		//readdatatab
-
 		private void Export2csv()
 		{
 			// The export always goes to output.csv beside the executable, replacing any earlier
 			// file, and is then opened with the default program for .csv.
 			if (File.Exists(Application.StartupPath + "\\output.csv")) {
-				//Application.StartupPath+"\output.csv" file existe
 				File.Delete(Application.StartupPath + "\\output.csv");
 			}
 			StreamWriter writer = new StreamWriter(Application.StartupPath + "\\output.csv");
-			string sbuilder = "";
+			string radek = "";
 			for (int i = 0; i < this.dgv.ColumnCount; i++) {
 				// Each header and cell is followed by the chosen separator, including the last
 				// one, so every line ends with a separator. Cell values use the current culture's
 				// number format; one that holds the separator, such as 3,5 with ",", is quoted.
-				sbuilder = sbuilder + pole(this.dgv.Columns[i].HeaderText) + cb.Text;
+				radek = radek + pole(this.dgv.Columns[i].HeaderText) + cb.Text;
 			}
-			writer.WriteLine(sbuilder);
+			writer.WriteLine(radek);
 			for (int i = 0; i < this.dgv.RowCount; i++) {
-				sbuilder = "";
+				radek = "";
 				for (int j = 0; j < this.dgv.ColumnCount; j++) {
 					// Cells are read by column position, so the column order matches the header
 					// line.
-					sbuilder = sbuilder + pole(this.dgv.Rows[i].Cells[j].Value) + cb.Text;
+					radek = radek + pole(this.dgv.Rows[i].Cells[j].Value) + cb.Text;
 				}
-				writer.WriteLine(sbuilder);
+				writer.WriteLine(radek);
 			}
 			writer.Close();
 			Process.Start(Application.StartupPath + "\\output.csv");
@@ -120,22 +116,19 @@ namespace Dimenzov
 			PointPairList Qh = new PointPairList();
 			PointPairList vh = new PointPairList();
 			for (int i = 0; i <= i1; i++) {
-				double Q = this.Qk1[i];
-				double v = this.v1[i];
-				double h = this.h1[i];
-				Qh.Add(Q, h);
-				vh.Add(v, h);
+				Qh.Add(this.Qk1[i], this.h1[i]);
+				vh.Add(this.v1[i], this.h1[i]);
 			}
 
-			LineItem Q1 = myPane.AddCurve("Q = f(h)", Qh, Color.DarkBlue, SymbolType.None);
-			Q1.Line.Width = 2f;
+			LineItem krivkaQ = myPane.AddCurve("Q = f(h)", Qh, Color.DarkBlue, SymbolType.None);
+			krivkaQ.Line.Width = 2f;
 
-			LineItem v1 = myPane.AddCurve("v = f(h)", vh, Color.DarkRed, SymbolType.None);
-			v1.Line.Width = 2f;
+			LineItem krivkaV = myPane.AddCurve("v = f(h)", vh, Color.DarkRed, SymbolType.None);
+			krivkaV.Line.Width = 2f;
 			// Velocity is plotted against the secondary X axis so that its scale is separate from
 			// discharge. Both curves use depth on the vertical axis.
-			v1.IsX2Axis = true;
-			v1.IsY2Axis = true;
+			krivkaV.IsX2Axis = true;
+			krivkaV.IsY2Axis = true;
 
 			myPane.Legend.IsVisible = true;
 			myPane.Legend.Border.IsVisible = false;
@@ -191,7 +184,6 @@ namespace Dimenzov
 			// not fit the data.
 			zg1.AxisChange();
 		}
-		//graf
 
 		private void btExport2csv_Click(object sender, EventArgs e)
 		{
@@ -207,7 +199,7 @@ namespace Dimenzov
 		{
 			// Tab 0 is the table and has CSV export with a separator choice. Any other tab is the
 			// chart and has image export.
-			if (tc.SelectedIndex.ToString() == "0") {
+			if (tc.SelectedIndex == 0) {
 				this.label1.Visible = true;
 				this.cb.Visible = true;
 				this.btExport2csv.Visible = true;
