@@ -3,7 +3,6 @@ namespace Dimenzov
 	using System;
 	using System.Drawing;
 	using System.Diagnostics;
-	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using System.ComponentModel;
 	using ZedGraph;
@@ -20,8 +19,6 @@ namespace Dimenzov
 			}
 			base.Dispose(disposing);
 		}
-
-		//InitializeComponent
 
 		#region Windows Form Designer generated code
 
